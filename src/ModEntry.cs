@@ -1,6 +1,5 @@
 using StardewModdingAPI;
 using StardewModdingAPI.Events;
-using StardewModdingAPI.Utilities;
 using StardewValley;
 using System;
 
@@ -25,9 +24,6 @@ namespace ProFarm
 
         private void SaveEvents_AfterCreate(object sender, EventArgs e)
         {
-            string pal = Helper.Content.GetActualAssetKey("ProFarm.tbin", ContentSource.ModFolder);
-
-            string which_farm = Farm.getMapNameFromTypeInt(Game1.whichFarm);
             // Only farm type 4 gets this setup, and only once, when the save is created; existing
             // saves never get the clumps or the spawn change.
             if (Game1.whichFarm == 4)

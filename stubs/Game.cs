@@ -25,8 +25,7 @@ namespace StardewModdingAPI
     public class ModHelper : IModHelper
     {
         public ModHelper Content => this;
-        public string GetActualAssetKey(string key, ContentSource source) => Path.GetFullPath(key);
-        public T Load<T>(string key, ContentSource source) => (T)(object)File.ReadAllBytes(GetActualAssetKey(key, source));
+        public T Load<T>(string key, ContentSource source) => (T)(object)File.ReadAllBytes(key);
     }
 }
 
@@ -38,8 +37,6 @@ namespace StardewModdingAPI.Events
         public static void InvokeAfterCreate() => AfterCreate?.Invoke(null, EventArgs.Empty);
     }
 }
-
-namespace StardewModdingAPI.Utilities { }
 
 namespace StardewValley
 {
